@@ -32,23 +32,21 @@ namespace LormeMex
 
         private void btnMutar_Click(object sender, EventArgs e)
         {
-            try
-            {
-                new ProcAudio().mute(txtCaminho.Text);
-                MessageBox.Show("Áudios mutados");
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message);
-            }
+            executa(new ProcAudio().mute, "Áudios mutados");
         }
 
         private void btnRestaurar_Click(object sender, EventArgs e)
         {
+            executa(new ProcAudio().unmute, "Áudios restaurados");
+        }
+
+        //roda a operação no caminho da caixa e avisa o fim ou o erro
+        void executa(Action<string> operacao, string aviso)
+        {
             try
             {
-                new ProcAudio().unmute(txtCaminho.Text);
-                MessageBox.Show("Áudios restaurados");
+                operacao(txtCaminho.Text);
+                MessageBox.Show(aviso);
             }
             catch (Exception ex)
             {
