@@ -71,7 +71,7 @@ namespace LormeMex
 
             if (File.Exists(file))
             {
-                System.IO.StreamReader arq = new System.IO.StreamReader(file);
+                StreamReader arq = new StreamReader(file);
                 while (!arq.EndOfStream)
                 {
                     string linha = arq.ReadLine();//pega linha i
@@ -98,7 +98,7 @@ namespace LormeMex
         {
 
             Form1 crypt = new Form1();//encripta
-            System.IO.StreamWriter f = new System.IO.StreamWriter(fileName);
+            StreamWriter f = new StreamWriter(fileName);
             f.Write(crypt.crypto("FSPath= "));//cria o template
             f.Write(f.NewLine);
             f.Write(crypt.crypto("Auto= false"));
